@@ -36,6 +36,120 @@ namespace ADVCGCtrlCS
 		};
 		#endregion
 
+		#region 設定値定義
+		/// <summary>
+		/// 設定値の選択肢（画面のコンボボックスの項目順）
+		/// </summary>
+		public enum VideoInputModeType
+		{
+			HD_COMPONENT, SD_COMPONENT, SVIDEO, COMPOSITE, HDMI, DVI_D, DVI_A
+		};
+		public enum AudioInputModeType
+		{
+			ANALOG, AESEBU, HDMI
+		};
+		public enum SDSetupLevelType
+		{
+			IRE7_5, IRE0
+		};
+		public enum ComponentLevelType
+		{
+			STANDARD, BETACAM
+		};
+		public enum ReferenceType
+		{
+			EXT, INT
+		};
+		public enum AnalogAudioInputLevelType
+		{
+			DBU_0, DBU_4
+		};
+		public enum AnalogAudioOutputLevelType
+		{
+			DBU_0, DBU_4
+		};
+		public enum UpConvertModeType
+		{
+			THROUGH, CONV_720P, CONV_1080I, CONV_1080P
+		};
+		public enum DisplayModeType
+		{
+			STANDARD, FULL, FIXEDVIEW
+		};
+		public enum ImageEnhanceProcessorType
+		{
+			OFF, AIE
+		};
+		public enum StreamCleanProcessorType
+		{
+			OFF, LOW, HIGH, AUTO
+		};
+		public enum SDI3GMappingType
+		{
+			A, B
+		};
+		public enum RgbInputRangeType
+		{
+			FULL, LIMITTED
+		};
+		public enum FrameRateConversionType
+		{
+			TO_59HZ, THROUGH
+		};
+		public enum InputType
+		{
+			SDI, HDMI
+		};
+		public enum AnalogVideoType
+		{
+			COMPOSITE, COMPONENT
+		};
+		public enum AudioChannelType
+		{
+			CH_1_2, CH_3_4, CH_5_6, CH_7_8
+		};
+		public enum OperationModeAspectType
+		{
+			THROUGH1, DC_LB16_9, DC_LB14_9, DC_LB13_9, DC_SQEZ, DC_EGCRP, THROUGH2, THROUGH3, THROUGH4, PI_CONV
+		};
+		public enum Structure3DRedundantType
+		{
+			REDDOT, TOP_AND_BOTTOM, SIDE_BY_SIDE, FRAME_PACKING, CHECKER_BOARD
+		};
+		public enum Flag3DDisableType
+		{
+			BOTH_STEREO, ONLY_CH1
+		};
+		public enum WideScreenFlagType
+		{
+			RATIO_4X3, RATIO_16X9
+		};
+		public enum ProgressiveFlagType
+		{
+			INTERLACE, PROGRESSIVE
+		};
+		public enum ChannelSelectType
+		{
+			CH_1, CH_2
+		};
+		public enum HDFormatType
+		{
+			H1080, H720
+		};
+		public enum TestpatternType
+		{
+			OFF, ON
+		};
+		public enum SDHDSettingType
+		{
+			SD, HD
+		};
+		public enum OutputFormatType
+		{
+			_59_9Hz, _29_97Hz, _23_98Hz, _47_95Hz, _60Hz, _30Hz, _24Hz, _48Hz, _50Hz, _25Hz
+		};
+		#endregion
+
 		#region ADVC-G1用定義
 		private const uint ADVC_G1_DSW_PDSTL		= 0x00000001;	///< 映像出力ペデスタルレベル
 		/// <summary>
@@ -404,8 +518,12 @@ namespace ADVCGCtrlCS
 		/// The connect calls return the device path as a native string. A null return means no unit
 		/// was reached, and every caller checks for that before using the path.
 		/// </summary>
-		[DllImport("ADVCGAPI.dll", CharSet = CharSet.Unicode)]
-		private static extern StringBuilder ADVC_G_Connect(ADVC_G_MODEL ModelNo);
+		[DllImport("ADVCGAPI.dll", CharSet = CharSet.Unicode, EntryPoint = "ADVC_G_Connect")]
+		private static extern IntPtr ADVC_G_ConnectPtr(ADVC_G_MODEL ModelNo);
+		private static StringBuilder ADVC_G_Connect(ADVC_G_MODEL ModelNo){ return DevPath(ADVC_G_ConnectPtr(ModelNo)); }
+
+		// デバイスパスはライブラリが持つ文字列なので、コピーして返す
+		private static StringBuilder DevPath(IntPtr p){ return IntPtr.Zero == p ? null : new StringBuilder(Marshal.PtrToStringUni(p)); }
 
 		[DllImport("ADVCGAPI.dll", CharSet = CharSet.Unicode)]
 		private static extern ADVC_G_RET ADVC_G_Apply(StringBuilder lpszDevPath);
@@ -458,11 +576,13 @@ namespace ADVCGCtrlCS
 		[DllImport("ADVCGAPI.dll", CharSet = CharSet.Unicode)]
 		private static extern ADVC_G_RET ADVC_G_GetDeviceCount(ADVC_G_MODEL ModelNo, out uint lpCount);
 
-		[DllImport("ADVCGAPI.dll", CharSet = CharSet.Unicode)]
-		private static extern StringBuilder ADVC_G_ConnectIndex(ADVC_G_MODEL ModelNo, uint nIndex);
+		[DllImport("ADVCGAPI.dll", CharSet = CharSet.Unicode, EntryPoint = "ADVC_G_ConnectIndex")]
+		private static extern IntPtr ADVC_G_ConnectIndexPtr(ADVC_G_MODEL ModelNo, uint nIndex);
+		private static StringBuilder ADVC_G_ConnectIndex(ADVC_G_MODEL ModelNo, uint nIndex){ return DevPath(ADVC_G_ConnectIndexPtr(ModelNo, nIndex)); }
 
-		[DllImport("ADVCGAPI.dll", CharSet = CharSet.Unicode)]
-		private static extern StringBuilder ADVC_G_ConnectTargetID(ADVC_G_MODEL ModelNo, [MarshalAs(UnmanagedType.LPStr)]StringBuilder lpID);
+		[DllImport("ADVCGAPI.dll", CharSet = CharSet.Unicode, EntryPoint = "ADVC_G_ConnectTargetID")]
+		private static extern IntPtr ADVC_G_ConnectTargetIDPtr(ADVC_G_MODEL ModelNo, [MarshalAs(UnmanagedType.LPStr)]StringBuilder lpID);
+		private static StringBuilder ADVC_G_ConnectTargetID(ADVC_G_MODEL ModelNo, StringBuilder lpID){ return DevPath(ADVC_G_ConnectTargetIDPtr(ModelNo, lpID)); }
 		#endregion
 
 
