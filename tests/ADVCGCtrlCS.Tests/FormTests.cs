@@ -126,7 +126,7 @@ namespace ADVCGCtrlCS.Tests
             {
                 Click(form, "buttonGetTargetID");
                 Assert.Equal(new[] { "A1\0\0\0\0\0\0", "LONGID12" },
-                    Get<ComboBox>(form, "comboBoxG1TargetID").Items.Cast<string>());
+                    Get<ComboBox>(form, "comboBoxG1TargetID").Items.Cast<string>().ToArray());
             }
         }
 
@@ -157,7 +157,7 @@ namespace ADVCGCtrlCS.Tests
                 Assert.Equal("SD Setup Level", Get<Label>(form, "labelG1DipSW1").Text);
                 Assert.Equal("Component Level", Get<Label>(form, "labelG1DipSW2").Text);
                 Assert.Equal("0IRE", Get<ComboBox>(form, "comboBoxG1SDSetupLevel").Text);
-                Assert.Equal(new[] { "SMPTE/EBU N10", "Betacam" }, Get<ComboBox>(form, "comboBoxG1ComponentLevel").Items.Cast<string>());
+                Assert.Equal(new[] { "SMPTE/EBU N10", "Betacam" }, Get<ComboBox>(form, "comboBoxG1ComponentLevel").Items.Cast<string>().ToArray());
                 Assert.Equal(0, Get<ComboBox>(form, "comboBoxG1ComponentLevel").SelectedIndex);
             }
         }
