@@ -701,9 +701,12 @@ namespace ADVCGCtrlCS
 							break;
 						}
 
-						// This result replaces the one from the extended read, so a failed
-						// extended read is not returned when this call succeeds.
-						ret = ADVC_G_ReadPresetNo( devPath, out CurrentPreset );
+						// The preset number is read only after the extended read succeeded, so a
+						// failed extended read is returned.
+						if( ADVC_G_RET.OK == ret )
+						{
+							ret = ADVC_G_ReadPresetNo( devPath, out CurrentPreset );
+						}
 					}
 
 					return ret;
