@@ -689,15 +689,15 @@ namespace ADVCGCtrlCS
 						{
 						case ADVC_G_SETNO.G1_PRESET1:
 							// G1プリセット1,2,3のExtSetは、それぞれ1,3,5
-							ret = ADVC_G_ReadSettingEx( devPath, 1, out ValueEx );
+							ret = ADVC_G_ReadSettingEx( devPath, (byte)ADVC_G_SETNO.G1_EXTSET1, out ValueEx );
 							break;
 						case ADVC_G_SETNO.G1_PRESET2:
 							// G1プリセット1,2,3のExtSetは、それぞれ1,3,5
-							ret = ADVC_G_ReadSettingEx( devPath, 3, out ValueEx );
+							ret = ADVC_G_ReadSettingEx( devPath, (byte)ADVC_G_SETNO.G1_EXTSET2, out ValueEx );
 							break;
 						case ADVC_G_SETNO.G1_PRESET3:
 							// G1プリセット1,2,3のExtSetは、それぞれ1,3,5
-							ret = ADVC_G_ReadSettingEx( devPath, 5, out ValueEx );
+							ret = ADVC_G_ReadSettingEx( devPath, (byte)ADVC_G_SETNO.G1_EXTSET3, out ValueEx );
 							break;
 						}
 
@@ -729,7 +729,7 @@ namespace ADVCGCtrlCS
 					if( ADVC_G_MODEL.G1 == ModelNo && ADVC_G_RET.OK == ret )
 					{
 						// フレームレート変換のExtSet番号は 1
-						ret = ADVC_G_WriteSettingEx( devPath, 1, ValueEx );
+						ret = ADVC_G_WriteSettingEx( devPath, (byte)ADVC_G_SETNO.G1_EXTSET1, ValueEx );
 					}
 
 					// The unit is told to apply only if every write before it returned OK, so a
@@ -781,15 +781,15 @@ namespace ADVCGCtrlCS
 						{
 						case ADVC_G_SETNO.G1_PRESET1:
 							// G1プリセット1,2,3のExtSetは、それぞれ1,3,5
-							ret = ADVC_G_WriteSettingEx( devPath, 1, ValueEx );
+							ret = ADVC_G_WriteSettingEx( devPath, (byte)ADVC_G_SETNO.G1_EXTSET1, ValueEx );
 							break;
 						case ADVC_G_SETNO.G1_PRESET2:
 							// G1プリセット1,2,3のExtSetは、それぞれ1,3,5
-							ret = ADVC_G_WriteSettingEx( devPath, 3, ValueEx );
+							ret = ADVC_G_WriteSettingEx( devPath, (byte)ADVC_G_SETNO.G1_EXTSET2, ValueEx );
 							break;
 						case ADVC_G_SETNO.G1_PRESET3:
 							// G1プリセット1,2,3のExtSetは、それぞれ1,3,5
-							ret = ADVC_G_WriteSettingEx( devPath, 5, ValueEx );
+							ret = ADVC_G_WriteSettingEx( devPath, (byte)ADVC_G_SETNO.G1_EXTSET3, ValueEx );
 							break;
 						}
 					}
