@@ -112,7 +112,7 @@ namespace ADVCGCtrlCS
 		{
 			THROUGH1, DC_LB16_9, DC_LB14_9, DC_LB13_9, DC_SQEZ, DC_EGCRP, THROUGH2, THROUGH3, THROUGH4, PI_CONV
 		};
-		public enum Structure3DRedundantType
+		public enum Structure3DType
 		{
 			REDDOT, TOP_AND_BOTTOM, SIDE_BY_SIDE, FRAME_PACKING, CHECKER_BOARD
 		};
@@ -1698,7 +1698,7 @@ namespace ADVCGCtrlCS
 			{
 				ADVCGSettings Set;
 				public G3Settings( ADVCGSettings set ){ Set=set; }
-				public uint Structure3DRedundant
+				public uint Structure3D
 				{
 					get
 					{
@@ -1706,15 +1706,15 @@ namespace ADVCGCtrlCS
 						switch( Set.Value & ADVC_G3_DSW_3DST )
 						{
 						case ADVC_G3_DSW_3DST_RDD:
-							return (uint)Structure3DRedundantType.REDDOT;
+							return (uint)Structure3DType.REDDOT;
 						case ADVC_G3_DSW_3DST_TPBT:
-							return (uint)Structure3DRedundantType.TOP_AND_BOTTOM;
+							return (uint)Structure3DType.TOP_AND_BOTTOM;
 						case ADVC_G3_DSW_3DST_SXS:
-							return (uint)Structure3DRedundantType.SIDE_BY_SIDE;
+							return (uint)Structure3DType.SIDE_BY_SIDE;
 						case ADVC_G3_DSW_3DST_FRPK:
-							return (uint)Structure3DRedundantType.FRAME_PACKING;
+							return (uint)Structure3DType.FRAME_PACKING;
 						case ADVC_G3_DSW_3DST_CHKBD:
-							return (uint)Structure3DRedundantType.CHECKER_BOARD;
+							return (uint)Structure3DType.CHECKER_BOARD;
 						}
 						return 0;
 					}
@@ -1722,19 +1722,19 @@ namespace ADVCGCtrlCS
 					{
 						switch( value )
 						{
-						case (uint)Structure3DRedundantType.REDDOT:
+						case (uint)Structure3DType.REDDOT:
 							Set.Value = Set.Value & ~ADVC_G3_DSW_3DST | ADVC_G3_DSW_3DST_RDD;
 							break;
-						case (uint)Structure3DRedundantType.TOP_AND_BOTTOM:
+						case (uint)Structure3DType.TOP_AND_BOTTOM:
 							Set.Value = Set.Value & ~ADVC_G3_DSW_3DST | ADVC_G3_DSW_3DST_TPBT;
 							break;
-						case (uint)Structure3DRedundantType.SIDE_BY_SIDE:
+						case (uint)Structure3DType.SIDE_BY_SIDE:
 							Set.Value = Set.Value & ~ADVC_G3_DSW_3DST | ADVC_G3_DSW_3DST_SXS;
 							break;
-						case (uint)Structure3DRedundantType.FRAME_PACKING:
+						case (uint)Structure3DType.FRAME_PACKING:
 							Set.Value = Set.Value & ~ADVC_G3_DSW_3DST | ADVC_G3_DSW_3DST_FRPK;
 							break;
-						case (uint)Structure3DRedundantType.CHECKER_BOARD:
+						case (uint)Structure3DType.CHECKER_BOARD:
 							Set.Value = Set.Value & ~ADVC_G3_DSW_3DST | ADVC_G3_DSW_3DST_CHKBD;
 							break;
 						default:

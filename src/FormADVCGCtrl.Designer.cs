@@ -101,7 +101,7 @@ namespace ADVCGCtrlCS
             this.label33 = new System.Windows.Forms.Label();
             this.comboBoxG33DFlagDisable = new System.Windows.Forms.ComboBox();
             this.label32 = new System.Windows.Forms.Label();
-            this.comboBoxG33DStructureRedundant = new System.Windows.Forms.ComboBox();
+            this.comboBoxG33DStructure = new System.Windows.Forms.ComboBox();
             this.label31 = new System.Windows.Forms.Label();
             this.tabPageG4 = new System.Windows.Forms.TabPage();
             this.comboBoxG4TargetID = new System.Windows.Forms.ComboBox();
@@ -944,7 +944,7 @@ namespace ADVCGCtrlCS
             this.tabPageG3.Controls.Add(this.label33);
             this.tabPageG3.Controls.Add(this.comboBoxG33DFlagDisable);
             this.tabPageG3.Controls.Add(this.label32);
-            this.tabPageG3.Controls.Add(this.comboBoxG33DStructureRedundant);
+            this.tabPageG3.Controls.Add(this.comboBoxG33DStructure);
             this.tabPageG3.Controls.Add(this.label31);
             this.tabPageG3.Location = new System.Drawing.Point(4, 21);
             this.tabPageG3.Name = "tabPageG3";
@@ -1155,19 +1155,19 @@ namespace ADVCGCtrlCS
             this.label32.TabIndex = 6;
             this.label32.Text = "3D flag disable";
             // 
-            // comboBoxG33DStructureRedundant
+            // comboBoxG33DStructure
             // 
-            this.comboBoxG33DStructureRedundant.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxG33DStructureRedundant.FormattingEnabled = true;
-            this.comboBoxG33DStructureRedundant.Items.AddRange(new object[] {
+            this.comboBoxG33DStructure.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxG33DStructure.FormattingEnabled = true;
+            this.comboBoxG33DStructure.Items.AddRange(new object[] {
             "2D",
             "Top and Bottom",
             "Side by Side(Half)",
             "Frame Packing"});
-            this.comboBoxG33DStructureRedundant.Location = new System.Drawing.Point(9, 27);
-            this.comboBoxG33DStructureRedundant.Name = "comboBoxG33DStructureRedundant";
-            this.comboBoxG33DStructureRedundant.Size = new System.Drawing.Size(210, 20);
-            this.comboBoxG33DStructureRedundant.TabIndex = 5;
+            this.comboBoxG33DStructure.Location = new System.Drawing.Point(9, 27);
+            this.comboBoxG33DStructure.Name = "comboBoxG33DStructure";
+            this.comboBoxG33DStructure.Size = new System.Drawing.Size(210, 20);
+            this.comboBoxG33DStructure.TabIndex = 5;
             // 
             // label31
             // 
@@ -1673,7 +1673,7 @@ namespace ADVCGCtrlCS
         private System.Windows.Forms.Label label28;
         private System.Windows.Forms.ComboBox comboBoxG2OperationModeAspect;
         private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.ComboBox comboBoxG33DStructureRedundant;
+        private System.Windows.Forms.ComboBox comboBoxG33DStructure;
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.ComboBox comboBoxG33DFlagDisable;
         private System.Windows.Forms.Label label32;

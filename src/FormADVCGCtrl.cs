@@ -160,7 +160,7 @@ namespace ADVCGCtrlCS
 
         private void applyG3SettingToDisplay(ref ADVCGApi api)
         {
-            comboBoxG33DStructureRedundant.SelectedIndex = (int)api.Settings.G3.Structure3DRedundant;
+            comboBoxG33DStructure.SelectedIndex = (int)api.Settings.G3.Structure3D;
             comboBoxG33DFlagDisable.SelectedIndex = (int)api.Settings.G3.Flag3DDisable;
             comboBoxG3WideScreenFlag.SelectedIndex = (int)api.Settings.G3.WideScreenFlag;
             comboBoxG3ProgressiveFlag.SelectedIndex = (int)api.Settings.G3.ProgressiveFlag;
@@ -174,7 +174,7 @@ namespace ADVCGCtrlCS
         }
         private void getG3SettingsFromDisplay(ref ADVCGApi api)
         {
-            api.Settings.G3.Structure3DRedundant = (uint)comboBoxG33DStructureRedundant.SelectedIndex;
+            api.Settings.G3.Structure3D = (uint)comboBoxG33DStructure.SelectedIndex;
             api.Settings.G3.Flag3DDisable = (uint)comboBoxG33DFlagDisable.SelectedIndex;
             api.Settings.G3.WideScreenFlag = (uint)comboBoxG3WideScreenFlag.SelectedIndex;
             api.Settings.G3.ProgressiveFlag = (uint)comboBoxG3ProgressiveFlag.SelectedIndex;
@@ -379,7 +379,7 @@ namespace ADVCGCtrlCS
 
             textBoxG2StatPll.Visible = false;
 
-            comboBoxG33DStructureRedundant.SelectedIndex = 0;
+            comboBoxG33DStructure.SelectedIndex = 0;
             comboBoxG33DFlagDisable.SelectedIndex = 0;
             comboBoxG3WideScreenFlag.SelectedIndex = 0;
             comboBoxG3ProgressiveFlag.SelectedIndex = 0;
