@@ -508,8 +508,7 @@ namespace ADVCGCtrlCS
 		{
 			// The count comes straight from the driver for this model. On a non-OK return, count
 			// holds whatever the driver wrote.
-			ADVC_G_RET ret = ADVC_G_GetDeviceCount(ModelNo, out count);
-			return ret;
+			return ADVC_G_GetDeviceCount(ModelNo, out count);
 		}
 
 		#region 関数
@@ -660,7 +659,7 @@ namespace ADVCGCtrlCS
 			/// </summary>
 			public ADVC_G_RET Read(string TargetID, ADVC_G_SETNO PresetNo)
 			{
-				StringBuilder devPath = new StringBuilder();
+				StringBuilder devPath;
 				if( !string.IsNullOrEmpty( TargetID ) )
 				{
 					StringBuilder buf = new StringBuilder( TargetID );
@@ -718,8 +717,7 @@ namespace ADVCGCtrlCS
 
 			public ADVC_G_RET Apply()
 			{
-				StringBuilder devPath = new StringBuilder();
-				devPath = ADVC_G_Connect( ModelNo );
+				StringBuilder devPath = ADVC_G_Connect( ModelNo );
 				if( null != devPath )
 				{
 					// This writes the cached word as the running setting. Nothing here stores it
@@ -757,7 +755,7 @@ namespace ADVCGCtrlCS
 			/// </summary>
 			public ADVC_G_RET Apply(string TargetID, ADVC_G_SETNO PresetNo)
 			{
-				StringBuilder devPath = new StringBuilder();
+				StringBuilder devPath;
 				if( !string.IsNullOrEmpty( TargetID ) )
 				{
 					StringBuilder buf = new StringBuilder( TargetID );
@@ -813,15 +811,13 @@ namespace ADVCGCtrlCS
 			/// </summary>
 			public ADVC_G_RET SetID(string ID)
 			{
-				StringBuilder devPath = new StringBuilder();
 				StringBuilder buf = new StringBuilder( ID );
-				devPath = ADVC_G_Connect(ModelNo);
+				StringBuilder devPath = ADVC_G_Connect(ModelNo);
 				if( null != devPath )
 				{
 					// The ID buffer is marshalled as an ANSI string, while the device path uses
 					// Unicode.
-					ADVC_G_RET ret = ADVC_G_WriteTargetID( devPath, buf );
-					return ret;
+					return ADVC_G_WriteTargetID( devPath, buf );
 				}
 
 				// 未接続
@@ -835,7 +831,7 @@ namespace ADVCGCtrlCS
 			/// </summary>
 			public ADVC_G_RET GetID(out string[] ID)
 			{
-				StringBuilder devPath = new StringBuilder();
+				StringBuilder devPath;
 				StringBuilder buffer = new StringBuilder();
 				uint count;
 				ADVC_G_RET ret = ADVC_G_GetDeviceCount(ModelNo, out count);
@@ -1351,7 +1347,7 @@ namespace ADVCGCtrlCS
 					// The signed offset is stored as its low byte in two's complement, and the
 					// other bits of ValueEx are kept. For example, -3 is stored as 0xFD, and the
 					// getter casts 0xFD back to -3.
-					set{ Set.ValueEx = Set.ValueEx & ~ADVC_G1_EXT_HZMV | (0xFFu & (byte)value); }
+					set{ Set.ValueEx = Set.ValueEx & ~ADVC_G1_EXT_HZMV | (byte)value; }
 				}
 
 				public uint PresetNo
@@ -2255,7 +2251,7 @@ namespace ADVCGCtrlCS
 
 			public ADVC_G_RET Read(string TargetID)
 			{
-				StringBuilder devPath = new StringBuilder();
+				StringBuilder devPath;
 				// Unlike Settings, this tests Length directly, so an empty string selects the
 				// default unit and a null TargetID is not accepted.
 				if( 0 < TargetID.Length )
@@ -2272,8 +2268,7 @@ namespace ADVCGCtrlCS
 				{
 					// This overwrites the cached status only through the out parameter. Before the
 					// first Read all three flags report false.
-					ADVC_G_RET ret = ADVC_G_ReadStatus( devPath, out Value );
-					return ret;
+					return ADVC_G_ReadStatus( devPath, out Value );
 				}
 
 				// 未接続
@@ -2313,7 +2308,7 @@ namespace ADVCGCtrlCS
 
 			public ADVC_G_RET Read(string TargetID)
 			{
-				StringBuilder devPath = new StringBuilder();
+				StringBuilder devPath;
 				// An empty string selects the default unit, the same as in the status read.
 				if( 0 < TargetID.Length )
 				{
@@ -2327,8 +2322,7 @@ namespace ADVCGCtrlCS
 
 				if( null != devPath )
 				{
-					ADVC_G_RET ret = ADVC_G_ReadReleaseNo( devPath, out Value );
-					return ret;
+					return ADVC_G_ReadReleaseNo( devPath, out Value );
 				}
 
 				// 未接続

@@ -90,7 +90,7 @@ namespace ADVCGCtrlCS
 
             // The control accepts -128 to 127, the sbyte range used when applying. A device value
             // outside it makes Value throw ArgumentOutOfRangeException.
-            numericUpDownG1HorizontalMove.Value = (int)api.Settings.G1.HorizontalMove;
+            numericUpDownG1HorizontalMove.Value = api.Settings.G1.HorizontalMove;
 
             // PresetNo is written as a plain decimal; for example, 2 gives "Current Preset 2".
             textBoxG1CurrentPreset.Text = string.Format("Current Preset {0:D}", api.Settings.G1.PresetNo);
@@ -201,7 +201,7 @@ namespace ADVCGCtrlCS
             // The control accepts 1 to 255, so a read index of 0 or above 255 makes Value throw
             // ArgumentOutOfRangeException. The labels beside it list NTSC patterns 1 to 20 and PAL
             // patterns 1 to 16.
-            numericUpDownG4Testpattern.Value = (int)api.Settings.G4.TestpatternIndex;
+            numericUpDownG4Testpattern.Value = api.Settings.G4.TestpatternIndex;
         }
         private void getG4SettingsFromDisplay(ref ADVCGApi api)
         {
